@@ -1,9 +1,7 @@
 using System;
 using System.Reflection;
 using System.Windows.Forms;
-using DevExpress.Skins;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Repository;
 using Gartetix.GartetixX.Log;
 
 namespace Gartetix.GartetixX.Message

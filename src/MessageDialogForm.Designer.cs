@@ -1,5 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
+using DevExpress.XtraLayout.Utils;
 using Gartetix.GartetixX.Message.Properties;
 using System;
 using System.Collections.Generic;

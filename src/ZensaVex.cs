@@ -1,9 +1,7 @@
 using System.Windows.Forms;
 
-using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout;
 
 using Gartetix.GartetixX.Localization;
