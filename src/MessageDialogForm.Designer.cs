@@ -38,7 +38,7 @@ namespace Gartetix.GartetixX.Message
             _ParentForm = aParentForm;
             if (_ParentForm == null)
             {
-                _ParentForm = (XtraForm)Application.OpenForms[0];
+                _ParentForm = Application.OpenForms.Count > 0 ? Application.OpenForms[0] as XtraForm : null;
             }
 
             layoutControlItemIcon.Visibility = LayoutVisibility.Never;
@@ -102,7 +102,7 @@ namespace Gartetix.GartetixX.Message
 
                     layoutControlItemButtonIgnore.Visibility = LayoutVisibility.Always;
                     layoutControlItemButtonRetry.Visibility = LayoutVisibility.Always;
-                    layoutControlItemButtonCancel.Visibility = LayoutVisibility.Always;
+                    layoutControlItemButtonAbort.Visibility = LayoutVisibility.Always;
                     layoutControlItemButtonRetry.Selected = true;
                     break;
 
