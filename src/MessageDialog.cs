@@ -29,11 +29,9 @@ namespace Gartetix.GartetixX.Message
 
     public static DialogResult Show(XtraForm aParentForm, string aText)
     {
-      // This runs before a missing parent is resolved, so with a null parent the wait cursor is
-      // not suspended or restored.
+      aParentForm = CheckIfParentFormIsNull(aParentForm);
       CheckForWaitCursorActive(aParentForm);
       DialogResult lResult = DialogResult.None;
-      aParentForm = CheckIfParentFormIsNull(aParentForm);
       // With no open XtraForm to attach to, the dialog is shown without an owner.
       if (aParentForm != null)
       {
@@ -69,9 +67,9 @@ namespace Gartetix.GartetixX.Message
 
     public static DialogResult Show(XtraForm aParentForm, string aText, string aCaption)
     {
+      aParentForm = CheckIfParentFormIsNull(aParentForm);
       CheckForWaitCursorActive(aParentForm);
       DialogResult lResult = DialogResult.None;
-      aParentForm = CheckIfParentFormIsNull(aParentForm);
       if (aParentForm != null)
       {
         aParentForm.SynchronizedInvoke(delegate ()
@@ -99,9 +97,9 @@ namespace Gartetix.GartetixX.Message
     }
     public static DialogResult Show(XtraForm aParentForm, string aText, string aCaption, MessageBoxButtons aButtons)
     {
+      aParentForm = CheckIfParentFormIsNull(aParentForm);
       CheckForWaitCursorActive(aParentForm);
       DialogResult lResult = DialogResult.None;
-      aParentForm = CheckIfParentFormIsNull(aParentForm);
       if (aParentForm != null)
       {
         aParentForm.SynchronizedInvoke(delegate ()
@@ -133,9 +131,9 @@ namespace Gartetix.GartetixX.Message
     public static DialogResult Show(XtraForm aParentForm, string aText, string aCaption, MessageBoxButtons aButtons,
       MessageDialogIcon aIcon)
     {
+      aParentForm = CheckIfParentFormIsNull(aParentForm);
       CheckForWaitCursorActive(aParentForm);
       DialogResult lResult = DialogResult.None;
-      aParentForm = CheckIfParentFormIsNull(aParentForm);
       if (aParentForm != null)
       {
         aParentForm.SynchronizedInvoke(delegate ()
@@ -160,9 +158,9 @@ namespace Gartetix.GartetixX.Message
     public static DialogResult Show(XtraForm aParentForm, string aText, string aCaption, MessageBoxButtons aButtons,
       MessageDialogIcon aIcon, bool aRedDialog)
     {
+      aParentForm = CheckIfParentFormIsNull(aParentForm);
       CheckForWaitCursorActive(aParentForm);
       DialogResult lResult = DialogResult.None;
-      aParentForm = CheckIfParentFormIsNull(aParentForm);
       if (aParentForm != null)
       {
         aParentForm.SynchronizedInvoke(delegate ()
@@ -170,7 +168,6 @@ namespace Gartetix.GartetixX.Message
           MessageDialogForm l_MessageDialogForm = new MessageDialogForm(aParentForm, aText, aCaption,
           aButtons, aIcon);
           l_MessageDialogForm.TopMost = true;
-          // The red alert background is applied only when a parent form is found.
           if (aRedDialog)
           {
             l_MessageDialogForm.BackColor = GartetixColors.MessageNotifyBackgroundAlert;
@@ -183,6 +180,10 @@ namespace Gartetix.GartetixX.Message
         MessageDialogForm l_MessageDialogForm = new MessageDialogForm(aParentForm, aText, aCaption,
           aButtons, aIcon);
         l_MessageDialogForm.TopMost = true;
+        if (aRedDialog)
+        {
+          l_MessageDialogForm.BackColor = GartetixColors.MessageNotifyBackgroundAlert;
+        }
         lResult = l_MessageDialogForm.ShowDialog(aParentForm);
       }
       ReactivateWaitCursor();
