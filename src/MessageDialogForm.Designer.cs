@@ -389,8 +389,7 @@ namespace Gartetix.GartetixX.Message
                 int minWidth = 1;
                 using (Graphics graphics = CreateGraphics())
                 {
-                    minWidth = (int)(graphics.DpiX / 96);
-                    minWidth *= 75;
+                    minWidth = (int)(graphics.DpiX / 96 * 75);
                 }
 
                 if (buttonWidth > minWidth)
