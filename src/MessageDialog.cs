@@ -45,6 +45,7 @@ namespace Gartetix.GartetixX.Message
           // The result is written from inside the delegate; Invoke waits, so it is ready before
           // return.
           lResult = l_MessageDialogForm.ShowDialog(aParentForm);
+          l_MessageDialogForm.Dispose();
         });
       }
       else
@@ -54,6 +55,7 @@ namespace Gartetix.GartetixX.Message
         l_MessageDialogForm.TopMost = true;
         l_MessageDialogForm.StartPosition = FormStartPosition.CenterScreen;
         lResult = l_MessageDialogForm.ShowDialog(aParentForm);
+        l_MessageDialogForm.Dispose();
       }
       // Restores the wait cursor only if CheckForWaitCursorActive turned it off.
       ReactivateWaitCursor();
@@ -78,6 +80,7 @@ namespace Gartetix.GartetixX.Message
             MessageBoxButtons.OK);
           l_MessageDialogForm.TopMost = true;
           lResult = l_MessageDialogForm.ShowDialog(aParentForm);
+          l_MessageDialogForm.Dispose();
         });
       }
       else
@@ -86,6 +89,7 @@ namespace Gartetix.GartetixX.Message
           MessageBoxButtons.OK);
         l_MessageDialogForm.TopMost = true;
         lResult = l_MessageDialogForm.ShowDialog(aParentForm);
+        l_MessageDialogForm.Dispose();
       }
       ReactivateWaitCursor();
       return lResult;
@@ -110,6 +114,7 @@ namespace Gartetix.GartetixX.Message
           // In this overload only, the dialog is also brought to the front before it is shown.
           l_MessageDialogForm.BringToFront();
           lResult = l_MessageDialogForm.ShowDialog(aParentForm);
+          l_MessageDialogForm.Dispose();
         });
       }
       else
@@ -118,6 +123,7 @@ namespace Gartetix.GartetixX.Message
           aButtons);
         l_MessageDialogForm.TopMost = true;
         lResult = l_MessageDialogForm.ShowDialog(aParentForm);
+        l_MessageDialogForm.Dispose();
       }
       ReactivateWaitCursor();
       return lResult;
@@ -142,6 +148,7 @@ namespace Gartetix.GartetixX.Message
             aButtons, aIcon);
           l_MessageDialogForm.TopMost = true;
           lResult = l_MessageDialogForm.ShowDialog(aParentForm);
+          l_MessageDialogForm.Dispose();
         });
       }
       else
@@ -150,6 +157,7 @@ namespace Gartetix.GartetixX.Message
           aButtons, aIcon);
         l_MessageDialogForm.TopMost = true;
         lResult = l_MessageDialogForm.ShowDialog(aParentForm);
+        l_MessageDialogForm.Dispose();
       }
       ReactivateWaitCursor();
       return lResult;
@@ -173,6 +181,7 @@ namespace Gartetix.GartetixX.Message
             l_MessageDialogForm.BackColor = GartetixColors.MessageNotifyBackgroundAlert;
           }
           lResult = l_MessageDialogForm.ShowDialog(aParentForm);
+          l_MessageDialogForm.Dispose();
         });
       }
       else
@@ -185,6 +194,7 @@ namespace Gartetix.GartetixX.Message
           l_MessageDialogForm.BackColor = GartetixColors.MessageNotifyBackgroundAlert;
         }
         lResult = l_MessageDialogForm.ShowDialog(aParentForm);
+        l_MessageDialogForm.Dispose();
       }
       ReactivateWaitCursor();
       return lResult;
