@@ -85,8 +85,10 @@ namespace Gartetix.GartetixX.Message.Tests
       {
         try
         {
+          // Mono runs Invoke inline on the calling thread until the handle knows its thread, and
+          // Created is set only once the window is made, right before Load: wait for both.
           MessageDialogForm lDialog = Application.OpenForms.OfType<MessageDialogForm>()
-            .FirstOrDefault(f => f.IsHandleCreated && f.Visible);
+            .FirstOrDefault(f => f.Created && f.Visible && f.InvokeRequired);
           if (lDialog != null)
           {
             return lDialog;
