@@ -268,8 +268,8 @@ namespace Gartetix.GartetixX.Message
 
             //Adding the borders width and height of the main window to the loaction
             int borderThickness = (_ParentForm.Width - _ParentForm.ClientSize.Width) / 2;
-            int titleHeught = _ParentForm.Height - _ParentForm.ClientSize.Height - 2 * borderThickness;
-            lPoint.Y += borderThickness + titleHeught;
+            int titleHeight = _ParentForm.Height - _ParentForm.ClientSize.Height - 2 * borderThickness;
+            lPoint.Y += borderThickness + titleHeight;
             lPoint.X += (_ParentForm.Width - Width) / 2;
 
             Rectangle lScreenRect = Screen.FromControl(_ParentForm).WorkingArea;
@@ -346,39 +346,39 @@ namespace Gartetix.GartetixX.Message
 
             int buttonWidth = -1;
 
-            List<LayoutControlItem> aLayoutControlItems = new List<LayoutControlItem>();
+            List<LayoutControlItem> lLayoutControlItems = new List<LayoutControlItem>();
             if (layoutControlItemButtonIgnore.Visibility == LayoutVisibility.Always)
             {
-                aLayoutControlItems.Add(layoutControlItemButtonIgnore);
+                lLayoutControlItems.Add(layoutControlItemButtonIgnore);
             }
             if (layoutControlItemButtonRetry.Visibility == LayoutVisibility.Always)
             {
-                aLayoutControlItems.Add(layoutControlItemButtonRetry);
+                lLayoutControlItems.Add(layoutControlItemButtonRetry);
             }
             if (layoutControlItemButtonAbort.Visibility == LayoutVisibility.Always)
             {
-                aLayoutControlItems.Add(layoutControlItemButtonAbort);
+                lLayoutControlItems.Add(layoutControlItemButtonAbort);
             }
             if (layoutControlItemButtonCancel.Visibility == LayoutVisibility.Always)
             {
-                aLayoutControlItems.Add(layoutControlItemButtonCancel);
+                lLayoutControlItems.Add(layoutControlItemButtonCancel);
             }
             if (layoutControlItemButtonOk.Visibility == LayoutVisibility.Always)
             {
-                aLayoutControlItems.Add(layoutControlItemButtonOk);
+                lLayoutControlItems.Add(layoutControlItemButtonOk);
             }
             if (layoutControlItemButtonNo.Visibility == LayoutVisibility.Always)
             {
-                aLayoutControlItems.Add(layoutControlItemButtonNo);
+                lLayoutControlItems.Add(layoutControlItemButtonNo);
             }
             if (layoutControlItemButtonYes.Visibility == LayoutVisibility.Always)
             {
-                aLayoutControlItems.Add(layoutControlItemButtonYes);
+                lLayoutControlItems.Add(layoutControlItemButtonYes);
             }
 
-            if (aLayoutControlItems.Count > 0)
+            if (lLayoutControlItems.Count > 0)
             {
-                foreach (LayoutControlItem item in aLayoutControlItems)
+                foreach (LayoutControlItem item in lLayoutControlItems)
                 {
                     if (buttonWidth < item.Control.Width)
                     {
@@ -394,7 +394,7 @@ namespace Gartetix.GartetixX.Message
 
                 if (buttonWidth > minWidth)
                 {
-                    foreach (LayoutControlItem item in aLayoutControlItems)
+                    foreach (LayoutControlItem item in lLayoutControlItems)
                     {
                         item.Width = item.Padding.Left + item.Padding.Right + buttonWidth;
                         item.Control.Width = buttonWidth;
@@ -402,7 +402,7 @@ namespace Gartetix.GartetixX.Message
                 }
                 else
                 {
-                    foreach (LayoutControlItem item in aLayoutControlItems)
+                    foreach (LayoutControlItem item in lLayoutControlItems)
                     {
                         item.Width = item.Padding.Left + item.Padding.Right + minWidth;
                         item.Control.Width = minWidth;
