@@ -8,20 +8,20 @@ namespace Gartetix.GartetixX.Message
     /// <summary>
     /// Each call returns a new bitmap, so the caller owns it and must dispose it.
     /// </summary>
-    public static System.Drawing.Bitmap GetSystemBitmapMessageDialogIcon(Gartetix.GartetixX.Message.MessageDialogIcon aIcon)
+    public static System.Drawing.Bitmap GetSystemBitmapMessageDialogIcon(MessageDialogIcon aIcon)
     {
       switch (aIcon)
       {
-        case Gartetix.GartetixX.Message.MessageDialogIcon.Application: return System.Drawing.SystemIcons.Application.ToBitmap();
-        case Gartetix.GartetixX.Message.MessageDialogIcon.Asterisk: return System.Drawing.SystemIcons.Asterisk.ToBitmap();
-        case Gartetix.GartetixX.Message.MessageDialogIcon.Error: return System.Drawing.SystemIcons.Error.ToBitmap();
-        case Gartetix.GartetixX.Message.MessageDialogIcon.Exclamation: return System.Drawing.SystemIcons.Exclamation.ToBitmap();
-        case Gartetix.GartetixX.Message.MessageDialogIcon.Hand: return System.Drawing.SystemIcons.Hand.ToBitmap();
-        case Gartetix.GartetixX.Message.MessageDialogIcon.Information: return System.Drawing.SystemIcons.Information.ToBitmap();
-        case Gartetix.GartetixX.Message.MessageDialogIcon.Question: return System.Drawing.SystemIcons.Question.ToBitmap();
-        case Gartetix.GartetixX.Message.MessageDialogIcon.Shield: return System.Drawing.SystemIcons.Shield.ToBitmap();
-        case Gartetix.GartetixX.Message.MessageDialogIcon.Warning: return System.Drawing.SystemIcons.Warning.ToBitmap();
-        case Gartetix.GartetixX.Message.MessageDialogIcon.WinLogo: return System.Drawing.SystemIcons.WinLogo.ToBitmap();
+        case MessageDialogIcon.Application: return System.Drawing.SystemIcons.Application.ToBitmap();
+        case MessageDialogIcon.Asterisk: return System.Drawing.SystemIcons.Asterisk.ToBitmap();
+        case MessageDialogIcon.Error: return System.Drawing.SystemIcons.Error.ToBitmap();
+        case MessageDialogIcon.Exclamation: return System.Drawing.SystemIcons.Exclamation.ToBitmap();
+        case MessageDialogIcon.Hand: return System.Drawing.SystemIcons.Hand.ToBitmap();
+        case MessageDialogIcon.Information: return System.Drawing.SystemIcons.Information.ToBitmap();
+        case MessageDialogIcon.Question: return System.Drawing.SystemIcons.Question.ToBitmap();
+        case MessageDialogIcon.Shield: return System.Drawing.SystemIcons.Shield.ToBitmap();
+        case MessageDialogIcon.Warning: return System.Drawing.SystemIcons.Warning.ToBitmap();
+        case MessageDialogIcon.WinLogo: return System.Drawing.SystemIcons.WinLogo.ToBitmap();
       }
       // Any value not listed falls through to an empty 32 by 32 bitmap, so the dialog never gets a
       // null image.

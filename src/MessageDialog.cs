@@ -277,7 +277,7 @@ namespace Gartetix.GartetixX.Message
       }
       catch (Exception ex)
       {
-        Gartetix.GartetixX.Log.ErrorLogger.StaticLogger.Log(Gartetix.GartetixX.Log.ErrorLogLevel.Critical, "MessageDialog.CheckForWaitCursorActive()", "Error during checking for WaitCursor.", ex);
+        ErrorLogger.StaticLogger.Log(ErrorLogLevel.Critical, "MessageDialog.CheckForWaitCursorActive()", "Error during checking for WaitCursor.", ex);
       }
     }
     

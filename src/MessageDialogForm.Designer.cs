@@ -1,11 +1,11 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
+using Gartetix.GartetixX.Localization;
 using Gartetix.GartetixX.Message.Properties;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Resources;
 using System.Windows.Forms;
 
 
@@ -78,13 +78,13 @@ namespace Gartetix.GartetixX.Message
         private void InitializeLanguage()
 
         {
-            simpleButtonIgnore.Text = Gartetix.GartetixX.Localization.ProLocalization.resMan.GetString("ButtonIgnore");
-            simpleButtonRetry.Text = Gartetix.GartetixX.Localization.ProLocalization.resMan.GetString("ButtonRetry");
-            simpleButtonCancel.Text = Gartetix.GartetixX.Localization.ProLocalization.resMan.GetString("ButtonCancel");
-            simpleButtonOk.Text = Gartetix.GartetixX.Localization.ProLocalization.resMan.GetString("ButtonOK");
-            simpleButtonNo.Text = Gartetix.GartetixX.Localization.ProLocalization.resMan.GetString("ButtonNo");
-            simpleButtonYes.Text = Gartetix.GartetixX.Localization.ProLocalization.resMan.GetString("ButtonYes");
-            simpleButtonAbort.Text = Gartetix.GartetixX.Localization.ProLocalization.resMan.GetString("ButtonAbort");
+            simpleButtonIgnore.Text = ProLocalization.resMan.GetString("ButtonIgnore");
+            simpleButtonRetry.Text = ProLocalization.resMan.GetString("ButtonRetry");
+            simpleButtonCancel.Text = ProLocalization.resMan.GetString("ButtonCancel");
+            simpleButtonOk.Text = ProLocalization.resMan.GetString("ButtonOK");
+            simpleButtonNo.Text = ProLocalization.resMan.GetString("ButtonNo");
+            simpleButtonYes.Text = ProLocalization.resMan.GetString("ButtonYes");
+            simpleButtonAbort.Text = ProLocalization.resMan.GetString("ButtonAbort");
         }
 
         public MessageDialogForm(XtraForm aParentForm, string aText) : this(aParentForm, aText, "")
@@ -144,9 +144,8 @@ namespace Gartetix.GartetixX.Message
 
             if (aIcon != MessageDialogIcon.None)
             {
-                ResourceManager lResource = Gartetix.GartetixX.Message.Properties.Resources.ResourceManager;
                 layoutControlItemIcon.Visibility = LayoutVisibility.Always;
-                pictureBoxIcon.Image = (Bitmap)lResource.GetObject("Dialog_" + aIcon.ToString());
+                pictureBoxIcon.Image = (Bitmap)Resources.ResourceManager.GetObject("Dialog_" + aIcon.ToString());
 
             }
 
